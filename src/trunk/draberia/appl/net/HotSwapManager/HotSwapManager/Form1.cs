@@ -365,10 +365,10 @@ namespace Draberia.HotSwapManager
 
         private void OnHelpButtonClick(object sender, EventArgs e)
         {
-            HelpForm helpForm = new HelpForm();
-
-            helpForm.ShowDialog();
-
+            using (HelpForm helpForm = new HelpForm())
+            {
+                helpForm.ShowDialog();
+            }
         }
         private void OnFormClosing(object sender, FormClosingEventArgs e)
         {
